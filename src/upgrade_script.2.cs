@@ -488,13 +488,17 @@ public partial class upgrade_script : MonoBehaviour {
 
 	/// <summary>
 	/// Ignored while a boss death is already playing. Score is charged only when tutorial_bool is
-	/// 1, so the strike is free otherwise. For boss_count bc the price is bc×bc×(bc+1)×(bc×60) +
-	/// 500. Boss 1 costs 1×1×2×60 + 500 = 620, and boss 2 costs 2×2×3×120 + 500 = 1940.
+	/// 1, so the strike is free otherwise, and that free strike ends the tutorial. For boss_count
+	/// bc the price is bc×bc×(bc+1)×(bc×60) + 500. Boss 1 costs 1×1×2×60 + 500 = 620, and boss 2
+	/// costs 2×2×3×120 + 500 = 1940.
 	/// </summary>
 	public void air_strike_up_click () {
 		if (!boss_script.boss_dead_ing) {
 			if (game_manager.tutorial_bool == 1) {
 				game_manager.game_score -= (game_manager.boss_count*game_manager.boss_count*(game_manager.boss_count+1)*(game_manager.boss_count*60))+500;
+			} else {
+				game_manager.tutorial_bool = 1;
+				PlayerPrefs.SetInt ("TUTORIAL_BOOL", 1);
 			}
 			// air_strike_ui_close also sets "PLAY" and parks the strike panel, so the boss defeat
 			// and the strike effect start from the normal play layout.

@@ -1,0 +1,10 @@
+/*
+ * Companion 3's damage number: the display of hit_damage_script with its own damage_count.
+ */
+public class hit_damage_script_f_3 : hit_damage_script {
+	public static new int damage_count;
+
+	protected override int damage_now () {
+		return damage_count;
+	}
+}
