@@ -97,7 +97,7 @@ namespace UnityEngine
         internal bool Ready() => waitingFor switch
         {
             WaitForSeconds => Time.time >= resumeAt - 1e-4f,
-            WWW w => w.isDone,
+            WWW w => w.fetch.Wait(TimeSpan.FromSeconds(15)),
             Coroutine c => c.done,
             _ => true,
         };
@@ -252,7 +252,7 @@ namespace UnityEngine
     public static class Random
     {
         public static System.Random source = new System.Random();
-        public static int Range(int min, int max) => max <= min ? min : source.Next(min, max);
+        public static int Range(int min, int max) => min == max ? min : source.Next(Math.Min(min, max), Math.Max(min, max));
         public static float Range(float min, float max) => min + (float)source.NextDouble() * (max - min);
     }
 
@@ -331,7 +331,8 @@ namespace UnityEngine
         public static void DeleteAll() { Values.Clear(); Save(); }
     }
 
-    // Fetches with HttpClient; ZOMBIE_WWW_BASE, when set, replaces the scheme and host of the URL.
+    // Fetches with HttpClient from this machine: ZOMBIE_WWW_BASE (http://localhost:8000 when unset)
+    // replaces the scheme and host of the URL.
     public class WWW
     {
         public string text, error;
@@ -339,13 +340,16 @@ namespace UnityEngine
         public WWW(string url)
         {
             var b = Environment.GetEnvironmentVariable("ZOMBIE_WWW_BASE");
-            if (!string.IsNullOrEmpty(b)) url = b.TrimEnd('/') + new Uri(url).PathAndQuery;
-            new System.Net.Http.HttpClient().GetStringAsync(url).ContinueWith(t =>
+            url = (string.IsNullOrEmpty(b) ? "http://localhost:8000" : b.TrimEnd('/')) + new Uri(url).PathAndQuery;
+            fetch = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(10) }.GetStringAsync(url).ContinueWith(t =>
             {
                 if (t.IsFaulted) error = t.Exception.GetBaseException().Message; else text = t.Result;
                 isDone = true;
             });
         }
+
+        // Simulated time runs faster than the network, so a coroutine waits for the fetch itself.
+        internal readonly System.Threading.Tasks.Task fetch;
     }
 
     public class AndroidJavaObject
