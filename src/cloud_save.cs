@@ -366,12 +366,12 @@ public class cloudsave_script : MonoBehaviour
                     PlayerPrefs.SetFloat("ALL_SPEED_LEVEL", game_manager.all_speed_level);
 
                     PlayerPrefs.SetFloat("ITEM_PLAYER_SPEED", game_manager.item_player_speed);
-                    PlayerPrefs.SetFloat("FRIEND_1_SPEED", game_manager.item_friend_1_speed);
-                    PlayerPrefs.SetFloat("FRIEND_2_SPEED", game_manager.item_friend_2_speed);
-                    PlayerPrefs.SetFloat("FRIEND_3_SPEED", game_manager.item_friend_3_speed);
-                    PlayerPrefs.SetFloat("FRIEND_4_SPEED", game_manager.item_friend_4_speed);
-                    PlayerPrefs.SetFloat("FRIEND_5_SPEED", game_manager.item_friend_5_speed);
-                    PlayerPrefs.SetFloat("FRIEND_6_SPEED", game_manager.item_friend_6_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_1_SPEED", game_manager.item_friend_1_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_2_SPEED", game_manager.item_friend_2_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_3_SPEED", game_manager.item_friend_3_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_4_SPEED", game_manager.item_friend_4_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_5_SPEED", game_manager.item_friend_5_speed);
+                    PlayerPrefs.SetFloat("ITEM_FRIEND_6_SPEED", game_manager.item_friend_6_speed);
 
                     PlayerPrefs.SetFloat("ITEM_PLAYER_DAMAGE", game_manager.item_player_damage);
                     PlayerPrefs.SetFloat("ITEM_FRIEND_1_DAMAGE", game_manager.item_friend_1_damage);
