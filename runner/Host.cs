@@ -138,6 +138,9 @@ public static class Host
             case "click" when p.Length == 3:
                 var c = UnityHost.objects.SelectMany(o => o.components).FirstOrDefault(x => x.GetType().Name == p[1]);
                 if (c?.GetType().GetMethod(p[2], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null) { Console.WriteLine("No such method: " + line); break; }
+                // In the game a hidden button cannot be pressed: X_click waits while an X_btn is hidden.
+                var button = p[2].EndsWith("_click") ? UnityHost.objects.FirstOrDefault(o => o.name == p[2][..^6] + "_btn") : null;
+                if (button != null && !button.activeSelf) { Console.WriteLine("Button hidden: " + button.name); break; }
                 UnityHost.Call(c, p[2]);
                 Step();
                 break;

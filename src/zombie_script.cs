@@ -114,9 +114,11 @@ public class zombie_script : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Deferred by 0.1 s of game time through the coroutine below; until it runs, every hp and
-        // hit_damage is still 0, so FixedUpdate sees 0 <= 0 and drives every zombie down the dying
-        // branch.
+        // Static fields outlive scene reloads, so the hp values are reset here.
+        zombie_1_1_hp = zombie_1_2_hp = zombie_2_1_hp = zombie_2_2_hp = zombie_3_1_hp = 0;
+        zombie_3_2_hp = zombie_4_1_hp = zombie_4_2_hp = zombie_5_1_hp = zombie_5_2_hp = 0;
+        // Deferred by 0.1 s of game time through the coroutine below; until it runs, every hp is
+        // 0, so FixedUpdate sees hp <= hit_damage and drives every zombie down the dying branch.
         StartCoroutine(zombie_first_set_StartCoroutine());
         // Opaque white, so the sprite's own colours show unchanged; reapplied every step while a
         // zombie walks unhit.
@@ -644,7 +646,7 @@ public class zombie_script : MonoBehaviour
             ran_pos_x   = 700;
             ran_pos_x_2 = 1000;
         }
-        // When hp and hit_damage are both 0, as before the first wave, each of the ten set calls
+        // Start resets every hp to 0, so each of the ten set calls
         // below sees 0 <= 0 and adds a kill and 0 score; subtracting 10 first cancels those ten
         // kills.
         game_manager.zombie_kill_count += -10;

@@ -121,6 +121,7 @@ public class JobTests : GameTest
     {
         Play();
         game_manager.game_score = 10000;
+        Host.Step();
         var boss = Host.Find<boss_script>();
         boss.StartCoroutine(boss.boss_hit_img());
         Assert.NotEqual(1f, boss.boss_set_1_SpriteRenderer.color.g);
@@ -169,6 +170,10 @@ public class JobTests : GameTest
         Host.Command("click upgrade_script upgrade_ui_open");
         Assert.Equal("PLAY", game_manager.game_state);
         Assert.False(Obj("player_up_btn").activeSelf);
+        Host.Command("click upgrade_script player_up_click");
+        Assert.Equal(0, game_manager.game_score);
+        Assert.False(PlayerPrefs.HasKey("PLAYER_LEVEL"));
+        Assert.Contains("Button hidden: player_up_btn", log.ToString());
     }
 
     [Fact]
@@ -227,6 +232,11 @@ public class JobTests : GameTest
         Host.Wait(1.1f);
         Assert.False(PlayerPrefs.HasKey("MUSIC_CHK"));
         Assert.Equal("zombie_is_coming_title", Host.scene);
+        Host.Wait(3);
+        UnityHost.Tap(0, 0);
+        Host.Wait(3);
+        Assert.Equal("zombie_is_coming_play", Host.scene);
+        Assert.Equal(0, game_manager.zombie_kill_count);
     }
 
     [Fact]
