@@ -232,9 +232,7 @@ public class JobTests : GameTest
         Host.Wait(1.1f);
         Assert.False(PlayerPrefs.HasKey("MUSIC_CHK"));
         Assert.Equal("zombie_is_coming_title", Host.scene);
-        Host.Wait(3);
-        UnityHost.Tap(0, 0);
-        Host.Wait(3);
+        PlayFromTitle();
         Assert.Equal("zombie_is_coming_play", Host.scene);
         Assert.Equal(0, game_manager.zombie_kill_count);
     }
