@@ -185,9 +185,10 @@ public class auto_fire_script : MonoBehaviour
                 // gives 26.
                 real_damage = real_damage * game_manager.gift_damage;
                 // Routing goes by exact GameObject name, so a renamed boss object stops matching.
+                // A ray that meets no collider has a null collider and matches no branch.
                 // Boss hits only hand the number over to the damage display here; nothing is added
                 // to a zombie total.
-                if (hit.collider.name == "boss_set_1" || hit.collider.name == "boss_set_2" || hit.collider.name == "boss_set_3" || hit.collider.name == "boss_set_4" || hit.collider.name == "boss_set_5")
+                if (hit.collider?.name == "boss_set_1" || hit.collider?.name == "boss_set_2" || hit.collider?.name == "boss_set_3" || hit.collider?.name == "boss_set_4" || hit.collider?.name == "boss_set_5")
                 {
                     // damage_count is static on the class, so it is written through the type and
                     // must be set before hit_damage_view is called on the instance.
@@ -215,7 +216,7 @@ public class auto_fire_script : MonoBehaviour
                 // Each zombie branch matches one fixed name and uses the small offsets. A collider
                 // at (300, -50) with offsets 40 and -10 puts the effect at (340, -60). The z
                 // position is left as it was last written.
-                if (hit.collider.name == "zombie_1_1")
+                if (hit.collider?.name == "zombie_1_1")
                 {
                     // Damage accumulates with += into a static per-zombie total, so several shots
                     // that land before it is read all add up.
@@ -227,7 +228,7 @@ public class auto_fire_script : MonoBehaviour
                     // effect is shown.
                     zombie_script.zombie_1_1_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_1_2")
+                if (hit.collider?.name == "zombie_1_2")
                 {
                     zombie_script.zombie_1_2_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -235,7 +236,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_1_2_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_2_1")
+                if (hit.collider?.name == "zombie_2_1")
                 {
                     zombie_script.zombie_2_1_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -243,7 +244,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_2_1_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_2_2")
+                if (hit.collider?.name == "zombie_2_2")
                 {
                     zombie_script.zombie_2_2_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -252,7 +253,7 @@ public class auto_fire_script : MonoBehaviour
                     zombie_script.zombie_2_2_hit_bool = true;
                 }
 
-                if (hit.collider.name == "zombie_3_1")
+                if (hit.collider?.name == "zombie_3_1")
                 {
                     zombie_script.zombie_3_1_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -260,7 +261,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_3_1_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_3_2")
+                if (hit.collider?.name == "zombie_3_2")
                 {
                     zombie_script.zombie_3_2_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -268,7 +269,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_3_2_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_4_1")
+                if (hit.collider?.name == "zombie_4_1")
                 {
                     zombie_script.zombie_4_1_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -276,7 +277,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_4_1_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_4_2")
+                if (hit.collider?.name == "zombie_4_2")
                 {
                     zombie_script.zombie_4_2_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -284,7 +285,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_4_2_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_5_1")
+                if (hit.collider?.name == "zombie_5_1")
                 {
                     zombie_script.zombie_5_1_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -292,7 +293,7 @@ public class auto_fire_script : MonoBehaviour
 
                     zombie_script.zombie_5_1_hit_bool = true;
                 }
-                if (hit.collider.name == "zombie_5_2")
+                if (hit.collider?.name == "zombie_5_2")
                 {
                     zombie_script.zombie_5_2_hit_damage += real_damage;
                     hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
@@ -359,7 +360,7 @@ public class auto_fire_script : MonoBehaviour
         real_damage_friend_1_1 = real_damage_friend_1_1 * game_manager.gift_damage;
         // Boss hits use friend 1's own damage-number pair, so its number is kept separate from the
         // player's.
-        if (hit_1_1.collider.name == "boss_set_1" || hit_1_1.collider.name == "boss_set_2" || hit_1_1.collider.name == "boss_set_3" || hit_1_1.collider.name == "boss_set_4" || hit_1_1.collider.name == "boss_set_5")
+        if (hit_1_1.collider?.name == "boss_set_1" || hit_1_1.collider?.name == "boss_set_2" || hit_1_1.collider?.name == "boss_set_3" || hit_1_1.collider?.name == "boss_set_4" || hit_1_1.collider?.name == "boss_set_5")
         {
             // Written on the f_1 class, not on the player's hit_damage_script.
             hit_damage_script_f_1.damage_count = real_damage_friend_1_1;
@@ -380,7 +381,7 @@ public class auto_fire_script : MonoBehaviour
         }
         // Zombie routing is the same as in the player loop: damage is added to the matching static
         // total and its flag is raised.
-        if (hit_1_1.collider.name == "zombie_1_1")
+        if (hit_1_1.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -388,7 +389,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_1_2")
+        if (hit_1_1.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -396,7 +397,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_2_1")
+        if (hit_1_1.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -404,7 +405,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_2_2")
+        if (hit_1_1.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -413,7 +414,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_1_1.collider.name == "zombie_3_1")
+        if (hit_1_1.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -421,7 +422,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_3_2")
+        if (hit_1_1.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -429,7 +430,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_4_1")
+        if (hit_1_1.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -437,7 +438,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_4_2")
+        if (hit_1_1.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -445,7 +446,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_5_1")
+        if (hit_1_1.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -453,7 +454,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_1_1.collider.name == "zombie_5_2")
+        if (hit_1_1.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_1_1;
             hit_effect_script.hit_effect_pos_x = hit_1_1.collider.transform.position.x + ran_hit_x_2;
@@ -481,7 +482,7 @@ public class auto_fire_script : MonoBehaviour
 
         real_damage_friend_1_2 = real_damage_friend_1_2 * game_manager.gift_damage;
         // The same name check is applied to the second row's hit.
-        if (hit_1_2.collider.name == "boss_set_1" || hit_1_2.collider.name == "boss_set_2" || hit_1_2.collider.name == "boss_set_3" || hit_1_2.collider.name == "boss_set_4" || hit_1_2.collider.name == "boss_set_5")
+        if (hit_1_2.collider?.name == "boss_set_1" || hit_1_2.collider?.name == "boss_set_2" || hit_1_2.collider?.name == "boss_set_3" || hit_1_2.collider?.name == "boss_set_4" || hit_1_2.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_1.damage_count = real_damage_friend_1_2;
             hit_damage_num_hit_damage_script_f_1.hit_damage_view();
@@ -499,7 +500,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_1_2.collider.transform.position.z - 1;
         }
-        if (hit_1_2.collider.name == "zombie_1_1")
+        if (hit_1_2.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -507,7 +508,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_1_2")
+        if (hit_1_2.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -515,7 +516,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_2_1")
+        if (hit_1_2.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -523,17 +524,17 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_2_2")
+        if (hit_1_2.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit_1_2.collider.transform.position.y + ran_hit_y_2;
-            hit_effect_script.hit_effect_pos_z = hit_1_2.collider.transform.position.z;
+            hit_effect_script.hit_effect_pos_z = hit_1_2.collider.transform.position.z - 1;
 
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_1_2.collider.name == "zombie_3_1")
+        if (hit_1_2.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -541,7 +542,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_3_2")
+        if (hit_1_2.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -549,7 +550,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_4_1")
+        if (hit_1_2.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -557,7 +558,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_4_2")
+        if (hit_1_2.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -565,7 +566,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_5_1")
+        if (hit_1_2.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -573,7 +574,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_1_2.collider.name == "zombie_5_2")
+        if (hit_1_2.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_1_2;
             hit_effect_script.hit_effect_pos_x = hit_1_2.collider.transform.position.x + ran_hit_x_2;
@@ -597,7 +598,7 @@ public class auto_fire_script : MonoBehaviour
 
         real_damage_friend_1_3 = real_damage_friend_1_3 * game_manager.gift_damage;
         // The same boss check for the third row's hit.
-        if (hit_1_3.collider.name == "boss_set_1" || hit_1_3.collider.name == "boss_set_2" || hit_1_3.collider.name == "boss_set_3" || hit_1_3.collider.name == "boss_set_4" || hit_1_3.collider.name == "boss_set_5")
+        if (hit_1_3.collider?.name == "boss_set_1" || hit_1_3.collider?.name == "boss_set_2" || hit_1_3.collider?.name == "boss_set_3" || hit_1_3.collider?.name == "boss_set_4" || hit_1_3.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_1.damage_count = real_damage_friend_1_3;
             hit_damage_num_hit_damage_script_f_1.hit_damage_view();
@@ -615,7 +616,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_1_3.collider.transform.position.z - 1;
         }
-        if (hit_1_3.collider.name == "zombie_1_1")
+        if (hit_1_3.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -623,7 +624,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_1_2")
+        if (hit_1_3.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -631,7 +632,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_2_1")
+        if (hit_1_3.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -639,7 +640,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_2_2")
+        if (hit_1_3.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -648,7 +649,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_1_3.collider.name == "zombie_3_1")
+        if (hit_1_3.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -656,7 +657,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_3_2")
+        if (hit_1_3.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -665,7 +666,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_3_2_hit_bool = true;
         }
 
-        if (hit_1_3.collider.name == "zombie_4_1")
+        if (hit_1_3.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -673,7 +674,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_4_2")
+        if (hit_1_3.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -682,7 +683,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_4_2_hit_bool = true;
         }
 
-        if (hit_1_3.collider.name == "zombie_5_1")
+        if (hit_1_3.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -690,7 +691,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_1_3.collider.name == "zombie_5_2")
+        if (hit_1_3.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_1_3;
             hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
@@ -747,7 +748,7 @@ public class auto_fire_script : MonoBehaviour
         // With a gift of 1 the value is unchanged.
         real_damage_friend_2_1 = real_damage_friend_2_1 * game_manager.gift_damage;
         // Boss hits here go to the f_2 damage-number pair.
-        if (hit_2_1.collider.name == "boss_set_1" || hit_2_1.collider.name == "boss_set_2" || hit_2_1.collider.name == "boss_set_3" || hit_2_1.collider.name == "boss_set_4" || hit_2_1.collider.name == "boss_set_5")
+        if (hit_2_1.collider?.name == "boss_set_1" || hit_2_1.collider?.name == "boss_set_2" || hit_2_1.collider?.name == "boss_set_3" || hit_2_1.collider?.name == "boss_set_4" || hit_2_1.collider?.name == "boss_set_5")
         {
             // Written on the f_2 class.
             hit_damage_script_f_2.damage_count = real_damage_friend_2_1;
@@ -767,7 +768,7 @@ public class auto_fire_script : MonoBehaviour
             hit_effect_script.hit_effect_pos_z = hit_2_1.collider.transform.position.z - 1;
         }
         // Zombie branches add to the same static totals that the player and the other friends use.
-        if (hit_2_1.collider.name == "zombie_1_1")
+        if (hit_2_1.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -775,7 +776,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_1_2")
+        if (hit_2_1.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -783,7 +784,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_2_1")
+        if (hit_2_1.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -791,7 +792,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_2_2")
+        if (hit_2_1.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -800,7 +801,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_2_1.collider.name == "zombie_3_1")
+        if (hit_2_1.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -808,7 +809,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_3_2")
+        if (hit_2_1.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -816,7 +817,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_4_1")
+        if (hit_2_1.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -824,7 +825,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_4_2")
+        if (hit_2_1.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -832,7 +833,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_5_1")
+        if (hit_2_1.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -840,7 +841,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_2_1.collider.name == "zombie_5_2")
+        if (hit_2_1.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_2_1;
             hit_effect_script.hit_effect_pos_x = hit_2_1.collider.transform.position.x + ran_hit_x_2;
@@ -872,7 +873,7 @@ public class auto_fire_script : MonoBehaviour
 
         real_damage_friend_2_2 = real_damage_friend_2_2 * game_manager.gift_damage;
         // Same boss check for the second row.
-        if (hit_2_2.collider.name == "boss_set_1" || hit_2_2.collider.name == "boss_set_2" || hit_2_2.collider.name == "boss_set_3" || hit_2_2.collider.name == "boss_set_4" || hit_2_2.collider.name == "boss_set_5")
+        if (hit_2_2.collider?.name == "boss_set_1" || hit_2_2.collider?.name == "boss_set_2" || hit_2_2.collider?.name == "boss_set_3" || hit_2_2.collider?.name == "boss_set_4" || hit_2_2.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_2.damage_count = real_damage_friend_2_2;
             hit_damage_num_hit_damage_script_f_2.hit_damage_view();
@@ -890,7 +891,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_2_2.collider.transform.position.z - 1;
         }
-        if (hit_2_2.collider.name == "zombie_1_1")
+        if (hit_2_2.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -898,7 +899,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_1_2")
+        if (hit_2_2.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -906,7 +907,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_2_1")
+        if (hit_2_2.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -914,7 +915,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_2_2")
+        if (hit_2_2.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -923,7 +924,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_2_2.collider.name == "zombie_3_1")
+        if (hit_2_2.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -931,7 +932,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_3_2")
+        if (hit_2_2.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -939,7 +940,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_4_1")
+        if (hit_2_2.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -947,7 +948,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_4_2")
+        if (hit_2_2.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -955,7 +956,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_5_1")
+        if (hit_2_2.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -963,7 +964,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_2_2.collider.name == "zombie_5_2")
+        if (hit_2_2.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_2_2;
             hit_effect_script.hit_effect_pos_x = hit_2_2.collider.transform.position.x + ran_hit_x_2;
@@ -997,7 +998,7 @@ public class auto_fire_script : MonoBehaviour
         real_damage_friend_2_3 = real_damage_friend_2_3 * game_manager.gift_damage;
 
         // Boss check for the third row.
-        if (hit_2_3.collider.name == "boss_set_1" || hit_2_3.collider.name == "boss_set_2" || hit_2_3.collider.name == "boss_set_3" || hit_2_3.collider.name == "boss_set_4" || hit_2_3.collider.name == "boss_set_5")
+        if (hit_2_3.collider?.name == "boss_set_1" || hit_2_3.collider?.name == "boss_set_2" || hit_2_3.collider?.name == "boss_set_3" || hit_2_3.collider?.name == "boss_set_4" || hit_2_3.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_2.damage_count = real_damage_friend_2_3;
             hit_damage_num_hit_damage_script_f_2.hit_damage_view();
@@ -1015,7 +1016,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_2_3.collider.transform.position.z - 1;
         }
-        if (hit_2_3.collider.name == "zombie_1_1")
+        if (hit_2_3.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1023,7 +1024,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_1_2")
+        if (hit_2_3.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1031,7 +1032,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_2_1")
+        if (hit_2_3.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1039,7 +1040,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_2_2")
+        if (hit_2_3.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1048,7 +1049,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_2_3.collider.name == "zombie_3_1")
+        if (hit_2_3.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1056,7 +1057,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_3_2")
+        if (hit_2_3.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1064,7 +1065,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_4_1")
+        if (hit_2_3.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1072,7 +1073,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_4_2")
+        if (hit_2_3.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1080,7 +1081,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_5_1")
+        if (hit_2_3.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1088,7 +1089,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_2_3.collider.name == "zombie_5_2")
+        if (hit_2_3.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_2_3;
             hit_effect_script.hit_effect_pos_x = hit_2_3.collider.transform.position.x + ran_hit_x_2;
@@ -1160,7 +1161,7 @@ public class auto_fire_script : MonoBehaviour
         // Then the gift multiplier is applied.
         real_damage_friend_5_1 = real_damage_friend_5_1 * game_manager.gift_damage;
         // Boss hits go to the f_5 damage-number pair.
-        if (hit_5_1.collider.name == "boss_set_1" || hit_5_1.collider.name == "boss_set_2" || hit_5_1.collider.name == "boss_set_3" || hit_5_1.collider.name == "boss_set_4" || hit_5_1.collider.name == "boss_set_5")
+        if (hit_5_1.collider?.name == "boss_set_1" || hit_5_1.collider?.name == "boss_set_2" || hit_5_1.collider?.name == "boss_set_3" || hit_5_1.collider?.name == "boss_set_4" || hit_5_1.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_5.damage_count = real_damage_friend_5_1;
             hit_damage_num_hit_damage_script_f_5.hit_damage_view();
@@ -1180,7 +1181,7 @@ public class auto_fire_script : MonoBehaviour
             hit_effect_script.hit_effect_pos_z = hit_5_1.collider.transform.position.z - 1;
         }
         // Zombie hits use the same accumulate-and-flag routing as the other shooters.
-        if (hit_5_1.collider.name == "zombie_1_1")
+        if (hit_5_1.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1188,7 +1189,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_1_2")
+        if (hit_5_1.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1196,7 +1197,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_2_1")
+        if (hit_5_1.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1204,7 +1205,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_2_2")
+        if (hit_5_1.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1213,7 +1214,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_5_1.collider.name == "zombie_3_1")
+        if (hit_5_1.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1221,7 +1222,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_3_2")
+        if (hit_5_1.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1229,7 +1230,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_4_1")
+        if (hit_5_1.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1237,7 +1238,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_4_2")
+        if (hit_5_1.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1245,7 +1246,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_5_1")
+        if (hit_5_1.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1253,7 +1254,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_5_1.collider.name == "zombie_5_2")
+        if (hit_5_1.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_5_1;
             hit_effect_script.hit_effect_pos_x = hit_5_1.collider.transform.position.x + ran_hit_x_2;
@@ -1309,7 +1310,7 @@ public class auto_fire_script : MonoBehaviour
         // The gift multiplier comes last.
         real_damage_friend_6_1 = real_damage_friend_6_1 * game_manager.gift_damage;
         // Boss hits go to the f_6 damage-number pair.
-        if (hit_6_1.collider.name == "boss_set_1" || hit_6_1.collider.name == "boss_set_2" || hit_6_1.collider.name == "boss_set_3" || hit_6_1.collider.name == "boss_set_4" || hit_6_1.collider.name == "boss_set_5")
+        if (hit_6_1.collider?.name == "boss_set_1" || hit_6_1.collider?.name == "boss_set_2" || hit_6_1.collider?.name == "boss_set_3" || hit_6_1.collider?.name == "boss_set_4" || hit_6_1.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_6.damage_count = real_damage_friend_6_1;
             hit_damage_num_hit_damage_script_f_6.hit_damage_view();
@@ -1328,7 +1329,7 @@ public class auto_fire_script : MonoBehaviour
             hit_effect_script.hit_effect_pos_z = hit_6_1.collider.transform.position.z - 1;
         }
         // Zombie routing is the same as in the other coroutines.
-        if (hit_6_1.collider.name == "zombie_1_1")
+        if (hit_6_1.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1336,7 +1337,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_1_2")
+        if (hit_6_1.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1344,7 +1345,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_2_1")
+        if (hit_6_1.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1352,7 +1353,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_2_2")
+        if (hit_6_1.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1361,7 +1362,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_6_1.collider.name == "zombie_3_1")
+        if (hit_6_1.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1369,7 +1370,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_3_2")
+        if (hit_6_1.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1377,7 +1378,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_4_1")
+        if (hit_6_1.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1385,7 +1386,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_4_2")
+        if (hit_6_1.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1393,7 +1394,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_5_1")
+        if (hit_6_1.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1401,7 +1402,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_6_1.collider.name == "zombie_5_2")
+        if (hit_6_1.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_6_1;
             hit_effect_script.hit_effect_pos_x = hit_6_1.collider.transform.position.x + ran_hit_x_2;
@@ -1432,7 +1433,7 @@ public class auto_fire_script : MonoBehaviour
 
         real_damage_friend_6_2 = real_damage_friend_6_2 * game_manager.gift_damage;
         // Boss check for the second row.
-        if (hit_6_2.collider.name == "boss_set_1" || hit_6_2.collider.name == "boss_set_2" || hit_6_2.collider.name == "boss_set_3" || hit_6_2.collider.name == "boss_set_4" || hit_6_2.collider.name == "boss_set_5")
+        if (hit_6_2.collider?.name == "boss_set_1" || hit_6_2.collider?.name == "boss_set_2" || hit_6_2.collider?.name == "boss_set_3" || hit_6_2.collider?.name == "boss_set_4" || hit_6_2.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_6.damage_count = real_damage_friend_6_2;
             hit_damage_num_hit_damage_script_f_6.hit_damage_view();
@@ -1450,7 +1451,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_6_2.collider.transform.position.z - 1;
         }
-        if (hit_6_2.collider.name == "zombie_1_1")
+        if (hit_6_2.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1458,7 +1459,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_1_2")
+        if (hit_6_2.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1466,7 +1467,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_2_1")
+        if (hit_6_2.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1474,7 +1475,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_2_2")
+        if (hit_6_2.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1483,7 +1484,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_6_2.collider.name == "zombie_3_1")
+        if (hit_6_2.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1491,7 +1492,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_3_2")
+        if (hit_6_2.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1499,7 +1500,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_4_1")
+        if (hit_6_2.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1507,7 +1508,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_4_2")
+        if (hit_6_2.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1515,7 +1516,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_5_1")
+        if (hit_6_2.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1523,7 +1524,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_6_2.collider.name == "zombie_5_2")
+        if (hit_6_2.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_6_2;
             hit_effect_script.hit_effect_pos_x = hit_6_2.collider.transform.position.x + ran_hit_x_2;
@@ -1554,7 +1555,7 @@ public class auto_fire_script : MonoBehaviour
 
         real_damage_friend_6_3 = real_damage_friend_6_3 * game_manager.gift_damage;
         // Boss check for the third row.
-        if (hit_6_3.collider.name == "boss_set_1" || hit_6_3.collider.name == "boss_set_2" || hit_6_3.collider.name == "boss_set_3" || hit_6_3.collider.name == "boss_set_4" || hit_6_3.collider.name == "boss_set_5")
+        if (hit_6_3.collider?.name == "boss_set_1" || hit_6_3.collider?.name == "boss_set_2" || hit_6_3.collider?.name == "boss_set_3" || hit_6_3.collider?.name == "boss_set_4" || hit_6_3.collider?.name == "boss_set_5")
         {
             hit_damage_script_f_6.damage_count = real_damage_friend_6_3;
             hit_damage_num_hit_damage_script_f_6.hit_damage_view();
@@ -1572,7 +1573,7 @@ public class auto_fire_script : MonoBehaviour
             }
             hit_effect_script.hit_effect_pos_z = hit_6_3.collider.transform.position.z - 1;
         }
-        if (hit_6_3.collider.name == "zombie_1_1")
+        if (hit_6_3.collider?.name == "zombie_1_1")
         {
             zombie_script.zombie_1_1_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1580,7 +1581,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_1_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_1_2")
+        if (hit_6_3.collider?.name == "zombie_1_2")
         {
             zombie_script.zombie_1_2_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1588,7 +1589,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_1_2_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_2_1")
+        if (hit_6_3.collider?.name == "zombie_2_1")
         {
             zombie_script.zombie_2_1_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1596,7 +1597,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_2_1_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_2_2")
+        if (hit_6_3.collider?.name == "zombie_2_2")
         {
             zombie_script.zombie_2_2_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1605,7 +1606,7 @@ public class auto_fire_script : MonoBehaviour
             zombie_script.zombie_2_2_hit_bool = true;
         }
 
-        if (hit_6_3.collider.name == "zombie_3_1")
+        if (hit_6_3.collider?.name == "zombie_3_1")
         {
             zombie_script.zombie_3_1_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1613,7 +1614,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_1_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_3_2")
+        if (hit_6_3.collider?.name == "zombie_3_2")
         {
             zombie_script.zombie_3_2_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1621,7 +1622,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_3_2_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_4_1")
+        if (hit_6_3.collider?.name == "zombie_4_1")
         {
             zombie_script.zombie_4_1_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1629,7 +1630,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_1_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_4_2")
+        if (hit_6_3.collider?.name == "zombie_4_2")
         {
             zombie_script.zombie_4_2_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1637,7 +1638,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_4_2_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_5_1")
+        if (hit_6_3.collider?.name == "zombie_5_1")
         {
             zombie_script.zombie_5_1_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;
@@ -1645,7 +1646,7 @@ public class auto_fire_script : MonoBehaviour
 
             zombie_script.zombie_5_1_hit_bool = true;
         }
-        if (hit_6_3.collider.name == "zombie_5_2")
+        if (hit_6_3.collider?.name == "zombie_5_2")
         {
             zombie_script.zombie_5_2_hit_damage += real_damage_friend_6_3;
             hit_effect_script.hit_effect_pos_x = hit_6_3.collider.transform.position.x + ran_hit_x_2;

@@ -321,7 +321,7 @@ public class friend_script : MonoBehaviour
 			if (friend_3_ani_count >= friend_3_sprite_script.sprite_img.Length)
 			{
 				friend_3_ani_count = 0;
-				friend_4_SpriteRenderer.sprite = friend_4_sprite_script.sprite_img[0];
+				friend_3_SpriteRenderer.sprite = friend_3_sprite_script.sprite_img[0];
 				friend_3_fire = false;
 			}
 			else
@@ -387,7 +387,7 @@ public class friend_script : MonoBehaviour
 			if (friend_4_ani_count >= friend_4_sprite_script.sprite_img.Length)
 			{
 				friend_4_ani_count = 0;
-				// Unlike friends 1 and 2, friends 4 to 7 snap the character back to frame 0 here
+				// Unlike friends 1 and 2, friends 3 to 7 snap the character back to frame 0 here
 				// when their sheet ends.
 				friend_4_SpriteRenderer.sprite = friend_4_sprite_script.sprite_img[0];
 				friend_4_fire = false;
@@ -404,7 +404,7 @@ public class friend_script : MonoBehaviour
 		// 친구5 캐릭터 발동
 		if (friend_5_fire)
 		{
-			if (friend_5_ani_count >= friend_4_sprite_script.sprite_img.Length)
+			if (friend_5_ani_count >= friend_5_sprite_script.sprite_img.Length)
 			{
 				friend_5_ani_count = 0;
 				friend_5_SpriteRenderer.sprite = friend_5_sprite_script.sprite_img[0];
