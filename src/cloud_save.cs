@@ -94,7 +94,8 @@ public class SaveData {
     public int f_6_c;
 
     /// <summary>
-    /// Filled from item_att_2_count and item_spd_2_count in SaveGame.
+    /// Filled from item_att_2_count and item_spd_2_count in SaveGame and written back to them in
+    /// LoadGame.
     /// </summary>
     public int item_a;
     public int item_s;
@@ -162,10 +163,10 @@ public class cloudsave_script : MonoBehaviour
     }
     void WriteSaveGame(ISavedGameMetadata game, byte[] savedData, System.Action<SavedGameRequestStatus, ISavedGameMetadata> callback) {
         SavedGameMetadataUpdate.Builder builder = new SavedGameMetadataUpdate.Builder();
-        // The new played time is the Minutes component plus one: a TotalTimePlayed of 1 hour 5
-        // minutes has Minutes 5, so the update sets 6 minutes. The description carries the local
+        // The new played time is the total played minutes plus one: a TotalTimePlayed of 1 hour 5
+        // minutes is 65 minutes, so the update sets 66 minutes. The description carries the local
         // time of the save.
-        SavedGameMetadataUpdate updatedMetadata = builder.WithUpdatedPlayedTime(TimeSpan.FromMinutes(game.TotalTimePlayed.Minutes + 1)).WithUpdatedDescription("Saved at: " + DateTime.Now).Build();
+        SavedGameMetadataUpdate updatedMetadata = builder.WithUpdatedPlayedTime(TimeSpan.FromMinutes(game.TotalTimePlayed.TotalMinutes + 1)).WithUpdatedDescription("Saved at: " + DateTime.Now).Build();
 
         ISavedGameClient savedGameClient = PlayGamesPlatform.Instance.SavedGame;
         // CommitUpdate takes the metadata returned by an open, which is why SaveGame passes
@@ -336,6 +337,9 @@ public class cloudsave_script : MonoBehaviour
                     game_manager.item_friend_4_cri_chance = loadedData.f_4_c;
                     game_manager.item_friend_5_cri_chance = loadedData.f_5_c;
                     game_manager.item_friend_6_cri_chance = loadedData.f_6_c;
+
+                    game_manager.item_att_2_count = loadedData.item_a;
+                    game_manager.item_spd_2_count = loadedData.item_s;
 
 
                     // PlayerPrefs is written from game_manager after the assignments above, so the

@@ -281,14 +281,17 @@ public class JobTests : GameTest
         game_manager.game_score = 1234;
         game_manager.friend_3_level = 7;
         game_manager.item_friend_2_speed = 0.05f;
+        game_manager.item_att_2_count = 3;
         Host.Command("click cloudsave_script cloud_save");
         game_manager.game_score = 1;
+        game_manager.item_att_2_count = 0;
         PlayerPrefs.DeleteAll();
         Host.Command("click cloudsave_script cloud_load");
         Host.Wait(0.2f);
         Assert.Equal(1234, game_manager.game_score);
         Assert.Equal(7, PlayerPrefs.GetInt("FRIEND_3_LEVEL"));
         Assert.Equal(0.05f, PlayerPrefs.GetFloat("ITEM_FRIEND_2_SPEED"));
+        Assert.Equal(3, PlayerPrefs.GetInt("ITEM_ATT_2_COUNT"));
         Assert.Equal("zombie_is_coming_title", Host.scene);
     }
 
