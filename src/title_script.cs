@@ -115,10 +115,10 @@ public class title_script : MonoBehaviour {
 			Debug.Log ("Error .. " + w.error);
 		} else {
 			// Keeps only the digits, so "1.2" becomes 12, and that number is compared with
-			// this_version.
+			// this_version. A text with no digits, or too many for an int, raises no popup.
 			new_version = Regex.Replace(w.text, @"\D", string.Empty);
 			yield return new WaitForSeconds (0.5f);
-			if (this_version < int.Parse(new_version)) {
+			if (int.TryParse(new_version, out int latest_version) && this_version < latest_version) {
 				yield return new WaitForSeconds (1.7f);
 				update_pop_open ();
 			}
@@ -166,8 +166,10 @@ public class title_script : MonoBehaviour {
 
 	void OnMouseDown() {
 
-		// Ignores clicks before the intro ends and while the update popup is shown.
+		// Ignores clicks before the intro ends, while the update popup is shown and after the
+		// first accepted click, so the scene load starts once.
 		if (click_bool == true && update_pop_obj.activeSelf == false) { 			
+			click_bool = false;
 			// Sign-in is asynchronous, and the scene load below does not wait for its result.
 			Social.localUser.Authenticate((bool success) => {
 				if(success){

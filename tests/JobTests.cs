@@ -21,6 +21,8 @@ public class JobTests : GameTest
         Assert.True(Obj("update_pop").activeSelf);
         Host.Command("click title_script update_pop_close");
         UnityHost.Tap(0, 0);
+        UnityHost.Tap(0, 0);
+        Assert.Equal(1, Obj("sound_title").GetComponent<AudioSource>().playCount);
         Host.Wait(0.7f);
         Assert.Equal(1, title_script.google_login_chk);
         Assert.Equal("zombie_is_coming_loading", Host.scene);
