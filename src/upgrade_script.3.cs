@@ -102,7 +102,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						// The 0.05–0.1 band shows level 2 and speed 105. Each later single-digit
 						// band adds one to the level digit and 5 to the speed; for example, 0.4
 						// shows level 9 and speed 140.
@@ -121,7 +121,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [3];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [1];
@@ -137,7 +137,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [4];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [1];
@@ -153,7 +153,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [5];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [2];
@@ -169,7 +169,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [6];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [2];
@@ -185,7 +185,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [7];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [3];
@@ -201,7 +201,7 @@ public partial class upgrade_script : MonoBehaviour
 					//画像設定
 
 						speed_lv_10_Image.color = color_0;
-						search_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
+						speed_lv_1_obj.transform.localPosition = new Vector3 (20f, -13.5f, 0);
 						speed_lv_1_Image.sprite = speed_lv_1_sprite_script.sprite_img [8];
 						speed_now_100_Image.sprite = speed_now_100_sprite_script.sprite_img [1];
 						speed_now_10_Image.sprite = speed_now_10_sprite_script.sprite_img [3];

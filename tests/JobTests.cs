@@ -170,9 +170,11 @@ public class JobTests : GameTest
     {
         PlayerPrefs.SetInt("GAME_SCORE", 2000);
         PlayerPrefs.SetInt("FRIEND_1", 1);
+        PlayerPrefs.SetFloat("ALL_SPEED_LEVEL", 0.05f);
         Play();
         Host.Command("click upgrade_script upgrade_ui_open");
         Assert.Equal("UPGRADE", game_manager.game_state);
+        Assert.Equal(20, Obj("speed_lv_1").transform.localPosition.x);
         Host.Command("click upgrade_script player_up_click");
         Host.Command("click upgrade_script friend_1_up_click");
         Assert.Equal(2000 - 400 - 490, game_manager.game_score);
