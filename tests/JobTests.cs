@@ -69,9 +69,11 @@ public class JobTests : GameTest
         Assert.InRange(Obj("hit_effect").transform.position.x, 200 + 150 + 30, 200 + 150 + 200);
 
         // A shot whose ray meets no collider leaves the auto fire running.
-        Obj("auto_fire_player").transform.position = new Vector3(5000, 0, 0);
+        var origin = Obj("auto_fire_player").transform;
+        var home = origin.position;
+        origin.position = new Vector3(5000, 0, 0);
         Host.Wait(3);
-        Obj("auto_fire_player").transform.position = new Vector3(-600, 0, 0);
+        origin.position = home;
         hit_damage_script.damage_count = 0;
         Assert.True(WaitFor(() => hit_damage_script.damage_count == 1, 3));
         Assert.Empty(UnityHost.errors);
@@ -114,10 +116,11 @@ public class JobTests : GameTest
         var friend_5_sheet = Host.Find<friend_script>().friend_5_sprite_script;
         friend_5_sheet.sprite_img = friend_5_sheet.sprite_img[..10];
         var origins = new[] { 1, 2, 5, 6 }.Select(i => Obj("auto_fire_friend_" + i).transform).ToList();
+        var homes = origins.Select(o => o.position).ToList();
         origins.ForEach(o => o.position = new Vector3(5000, 0, 0));
         Host.Wait(8);
         Assert.Empty(UnityHost.errors);
-        origins.ForEach(o => o.position = new Vector3(-600, 0, 0));
+        for (int i = 0; i < origins.Count; i++) origins[i].position = homes[i];
         Assert.True(WaitFor(() => new[] { hit_damage_script_f_1.damage_count, hit_damage_script_f_2.damage_count, hit_damage_script_f_3.damage_count,
             hit_damage_script_f_5.damage_count, hit_damage_script_f_6.damage_count }.All(d => d > 0), 15));
 
