@@ -1163,23 +1163,23 @@ public class friend_script : MonoBehaviour
 	public void friend_pos_set()
 	{
 		//뽑힌 친구 수
-		int num = game_manager.friend_1 + game_manager.friend_2 + game_manager.friend_3 + game_manager.friend_4 + game_manager.friend_5 + game_manager.friend_6;
+		int friend_count = game_manager.friend_1 + game_manager.friend_2 + game_manager.friend_3 + game_manager.friend_4 + game_manager.friend_5 + game_manager.friend_6;
 
 		//배치된 친구 표시
 		bool half1 = false, half3 = false, half4 = false, half5 = false, half6 = false;
 
 		//활성화 친구가 1개
-		if (num == 1)
+		if (friend_count == 1)
 		{
 			//가운데에 배치
 			friend_1_obj.transform.position = new Vector3(-400, 90, 0);
 		}
 		//활성화 친구가 2개
-		if (num == 2)
+		if (friend_count == 2)
 		{
 			//1자 가운데로 하나씩
 			friend_1_obj.transform.position = new Vector3(-400, 90, 0);
-			// In friend_pos_set, num sums only the flags of friend_1 to friend_6, so friend_7 is
+			// In friend_pos_set, friend_count sums only the flags of friend_1 to friend_6, so friend_7 is
 			// never moved. friend_1 always takes the lead spot. Each further slot is an if/else-if
 			// chain over friend_2 to friend_6 in that order that gives the slot to the first
 			// flagged friend not yet placed; setting its half flag keeps it out of later chains.
@@ -1210,7 +1210,7 @@ public class friend_script : MonoBehaviour
 			}
 		}
 		//활성화 친구가 3개
-		if (num == 3)
+		if (friend_count == 3)
 		{
 			// Example with friend_1, friend_4 and friend_6 flagged: friend_1 goes here, the first
 			// chain gives (-410,-150) to friend_4, and the second gives (-450,-10) to friend_6.
@@ -1269,7 +1269,7 @@ public class friend_script : MonoBehaviour
 			}
 		}
 		//활성화 친구가 4개
-		if (num == 4)
+		if (friend_count == 4)
 		{
 			// Four-friend layout: the lead spot plus three slots filled in priority order.
 			friend_1_obj.transform.position = new Vector3(-350, 110, 0);
@@ -1353,7 +1353,7 @@ public class friend_script : MonoBehaviour
 		}
 
 		//활성화 친구가 5개
-		if (num == 5)
+		if (friend_count == 5)
 		{
 			// Five-friend layout: the lead spot plus four slots.
 			friend_1_obj.transform.position = new Vector3(-350, 86, 0);
@@ -1463,8 +1463,8 @@ public class friend_script : MonoBehaviour
 			}
 		}
 
-		//num == 6일 때는 다 배치하기
-		if (num == 6 || num == 7)
+		//friend_count == 6일 때는 다 배치하기
+		if (friend_count == 6 || friend_count == 7)
 		{
 			//6개 포지션 배치
 			friend_1_obj.transform.position = new Vector3(-345, 83, 0);
