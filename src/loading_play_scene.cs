@@ -19,7 +19,7 @@ public class loading_play_scene : MonoBehaviour {
 		StartCoroutine("loading_start");
 
 		// The int overload returns 0..7. Non-Korean players get 8 added, so they see tips 8..15.
-		int ran_num = (int)(Random.Range (0, 8));
+		int ran_num = Random.Range (0, 8);
 		int lan_num;
 		if (title_script.sysLanguage == 1) {
 			lan_num = 8;

@@ -314,9 +314,9 @@ public partial class upgrade_script : MonoBehaviour {
 			friend_2_lv_10_Image.color = new Color (0, 0, 0, 0);
 			friend_2_attack_num_set.SetActive (false);
 			friend_2_cost_set.SetActive (false);
-			// new Color(1,1,1,1) is opaque white, which shows the not-found image in its own
+			// color_1 is opaque white, which shows the not-found image in its own
 			// colours. The purchase cost and button are then switched on.
-			friend_2_not_find_Image.color = new Color (1, 1, 1, 1);
+			friend_2_not_find_Image.color = color_1;
 			friend_2_cost_iap.SetActive (true);
 			friend_2_btn_iap.SetActive (true);
 		}

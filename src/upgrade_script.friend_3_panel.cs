@@ -392,7 +392,7 @@ public partial class upgrade_script : MonoBehaviour
             friend_3_cost_set.SetActive(false);
             // The locked image gets opaque white, so its sprite shows unchanged; the purchase
             // price and button are then turned on.
-            friend_3_not_find_Image.color = new Color(1f, 1f, 1f, 1f);
+            friend_3_not_find_Image.color = color_1;
             friend_3_cost_iap.SetActive(true);
             friend_3_btn_iap.SetActive(true);
         }

@@ -388,7 +388,7 @@ public partial class upgrade_script : MonoBehaviour
 			// The not-found image is shown fully opaque in white, and the purchase cost and
 			// purchase button are turned on. Owning the companion reverses all of this on the next
 			// call.
-			friend_4_not_find_Image.color = new Color(1f, 1f, 1f, 1f);
+			friend_4_not_find_Image.color = color_1;
 			friend_4_cost_iap.SetActive(true);
 			friend_4_btn_iap.SetActive(true);
 		}

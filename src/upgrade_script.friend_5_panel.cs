@@ -333,7 +333,7 @@ public partial class upgrade_script : MonoBehaviour
 			friend_5_cost_set.SetActive (false);
 			// Opaque white makes the not-found image visible, undoing the color_0 that the owned
 			// branch sets.
-			friend_5_not_find_Image.color = new Color (1, 1, 1, 1);
+			friend_5_not_find_Image.color = color_1;
 			// The purchase cost and purchase button are shown; the owned branch hides both again.
 			friend_5_cost_iap.SetActive (true);
 			friend_5_btn_iap.SetActive (true);

@@ -353,7 +353,7 @@ public partial class upgrade_script : MonoBehaviour {
 			friend_6_attack_num_set.SetActive (false);
 			friend_6_cost_set.SetActive (false);
 			// The not-found image is made opaque white. The owned branch turns it back to color_0.
-			friend_6_not_find_Image.color = new Color (1f, 1f, 1f, 1f);
+			friend_6_not_find_Image.color = color_1;
 			// The purchase cost and button become active. The owned branch deactivates them again.
 			friend_6_cost_iap.SetActive (true);
 			friend_6_btn_iap.SetActive (true);

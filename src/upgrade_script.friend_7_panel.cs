@@ -371,7 +371,7 @@ public partial class upgrade_script : MonoBehaviour
 			friend_7_cost_set.SetActive(false);
 			// The not-found image becomes opaque white, the only place in this method that gives
 			// it a visible colour, and the purchase cost and button are switched on.
-			friend_7_not_find_Image.color = new Color(1f, 1f, 1f, 1f);
+			friend_7_not_find_Image.color = color_1;
 			friend_7_cost_iap.SetActive(true);
 			friend_7_btn_iap.SetActive(true);
 		}

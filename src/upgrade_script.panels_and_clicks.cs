@@ -23,7 +23,7 @@ public partial class upgrade_script : MonoBehaviour {
 		upgrade_text_obj.transform.localPosition = new Vector3 (-900.0f, 266.0f, 0.0f);
 		upgrade_scroll_obj.transform.localPosition = new Vector3 (0.0f, -850.0f, 0.0f);
 		air_strike_scroll_obj.transform.localPosition = new Vector3 (0.0f, -850.0f, 0.0f);
-		bg_black_upgrade_Image.color = new Color (1.0f, 1.0f, 1.0f, 0.0f);
+		bg_black_upgrade_Image.color = color_0;
 		score_obj.transform.localScale = new Vector3 (0.85f, 0.85f, 1.1f);
 		score_obj.transform.localPosition = new Vector3 (185.0f, 35.0f, 0.0f);
 
