@@ -208,7 +208,7 @@ public class cloudsave_script : MonoBehaviour
 
         // Snapshot of game_manager's static values at call time; changes made after this line are
         // not part of this save.
-        SaveData sve_data = new SaveData() {
+        SaveData save_data = new SaveData() {
             t_b = game_manager.tutorial_bool,
             b_c = game_manager.boss_count,
             g_s = game_manager.game_score,
@@ -267,7 +267,7 @@ public class cloudsave_script : MonoBehaviour
         string filename = "Zombieiscoming";
         // Must run before ReadSaveGame, since the write step reads saved_bytes through the
         // closure.
-        saved_bytes = SaveData.ToBytes(sve_data);
+        saved_bytes = SaveData.ToBytes(save_data);
         
         ReadSaveGame(filename, callback);
     }

@@ -1,11 +1,11 @@
-// One test for each job of the game, driven the way the runner joins the scripts.
+// One test for each part of the game, driven the way the runner joins the scripts.
 using System;
 using System.Linq;
 using GooglePlayGames;
 using UnityEngine;
 using Xunit;
 
-public class JobTests : GameTest
+public class GameplayTests : GameTest
 {
     [Fact]
     public void Title_picks_language_applies_mute_raises_update_popup_and_tap_signs_in_to_loading()
